@@ -32,6 +32,11 @@ public sealed class LauncherConfig
     public bool SavedServerMapNotificationsEnabled { get; set; } = false;
     public bool UseGdiTheme { get; set; } = false;
     /// <summary>
+    /// The feed addresses; an empty one means that feed is not asked.
+    /// </summary>
+    public string W3dListingUrl { get; set; } = string.Empty;
+    public string WolListingUrl { get; set; } = string.Empty;
+    /// <summary>
     /// These lists are get-only: callers change their contents and never replace them.
     /// </summary>
     public List<SavedServer> SavedServers { get; } = new List<SavedServer>();

@@ -1,0 +1,9 @@
+namespace RenLauncherWinUIFresh.Services;
+
+/// <summary>
+/// The services the pages and the window share for the life of the app.
+/// </summary>
+public static class AppServices
+{
+    public static LauncherConfigService Config { get; } = new LauncherConfigService();
+}
