@@ -6,4 +6,6 @@ namespace RenLauncherWinUIFresh.Services;
 public static class AppServices
 {
     public static LauncherConfigService Config { get; } = new LauncherConfigService();
+
+    public static LiveServerMonitor LiveMonitor { get; } = new LiveServerMonitor(Config);
 }
