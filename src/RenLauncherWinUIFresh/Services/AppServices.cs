@@ -8,4 +8,6 @@ public static class AppServices
     public static LauncherConfigService Config { get; } = new LauncherConfigService();
 
     public static LiveServerMonitor LiveMonitor { get; } = new LiveServerMonitor(Config);
+
+    public static GameLaunchService Launch { get; } = new GameLaunchService();
 }
