@@ -66,7 +66,7 @@ public sealed class GameLaunchServiceTests : IDisposable
         {
             var refused = new[]
             {
-                (GamePath: " ", Ip: "127.0.0.1", Port: "4848"),
+                (" ", "127.0.0.1", "4848"),
                 (Path.Combine(AppContext.BaseDirectory, "missing-game.exe"), "127.0.0.1", "4848"),
                 (ClientPath, " ", "4848"),
                 (ClientPath, "127.0.0.1", ""),

@@ -10,4 +10,9 @@ public static class AppServices
     public static LiveServerMonitor LiveMonitor { get; } = new LiveServerMonitor(Config);
 
     public static GameLaunchService Launch { get; } = new GameLaunchService();
+
+    /// <summary>
+    /// Started with the app; watches LiveMonitor.
+    /// </summary>
+    public static LiveNotificationService Notifications { get; } = new LiveNotificationService(LiveMonitor, Config);
 }
