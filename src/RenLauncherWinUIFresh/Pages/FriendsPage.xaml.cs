@@ -185,11 +185,6 @@ public sealed partial class FriendsPage : Page, IRefreshablePage
     /// </summary>
     private static SavedServer? FindSavedServer(IReadOnlyList<SavedServer> savedServers, LiveServer liveServer)
     {
-        return savedServers.FirstOrDefault(savedServer =>
-            (!string.IsNullOrWhiteSpace(liveServer.Ip) &&
-             !string.IsNullOrWhiteSpace(liveServer.Port) &&
-             string.Equals(savedServer.Ip.Trim(), liveServer.Ip.Trim(), StringComparison.OrdinalIgnoreCase) &&
-             string.Equals(savedServer.Port.Trim(), liveServer.Port.Trim(), StringComparison.OrdinalIgnoreCase)) ||
-            string.Equals(savedServer.Name.Trim(), liveServer.Hostname.Trim(), StringComparison.OrdinalIgnoreCase));
+        return savedServers.FirstOrDefault(savedServer => savedServer.Matches(liveServer));
     }
 }

@@ -114,16 +114,8 @@ public sealed class LiveNotificationService
         => servers.FirstOrDefault(server => server.Players.Any(player => string.Equals(player.Name.Trim(), friendNick, StringComparison.OrdinalIgnoreCase)));
 
     /// <summary>
-    /// As on the Friends page: trimmed IP and port when the live server has both, or the name
-    /// equalling the hostname; the first match in saved order wins.
+    /// As on the Friends page: the first saved server, in saved order, that matches.
     /// </summary>
     private static SavedServer? FindSavedServer(IReadOnlyList<SavedServer> savedServers, LiveServer liveServer)
-    {
-        return savedServers.FirstOrDefault(savedServer =>
-            (!string.IsNullOrWhiteSpace(liveServer.Ip) &&
-             !string.IsNullOrWhiteSpace(liveServer.Port) &&
-             string.Equals(savedServer.Ip.Trim(), liveServer.Ip.Trim(), StringComparison.OrdinalIgnoreCase) &&
-             string.Equals(savedServer.Port.Trim(), liveServer.Port.Trim(), StringComparison.OrdinalIgnoreCase)) ||
-            string.Equals(savedServer.Name.Trim(), liveServer.Hostname.Trim(), StringComparison.OrdinalIgnoreCase));
-    }
+        => savedServers.FirstOrDefault(savedServer => savedServer.Matches(liveServer));
 }
