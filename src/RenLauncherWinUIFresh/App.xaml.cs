@@ -75,6 +75,10 @@ namespace RenLauncherWinUIFresh
             _window = new MainWindow();
             MainWindowInstance = _window;
             _window.Activate();
+
+            // The notifier subscribes first, so the timer's first load is its baseline.
+            AppServices.Notifications.Start();
+            AppServices.LiveMonitor.Start();
         }
 
         [GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2602")]

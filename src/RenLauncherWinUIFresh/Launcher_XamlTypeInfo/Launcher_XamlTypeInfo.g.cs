@@ -1,18 +1,20 @@
 #pragma warning disable 0436 // disable duplicating type definitions 
 namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
 {
+    using global::Microsoft.UI.Xaml.XamlTypeInfo;
+
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2602")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    partial internal class XamlTypeInfoProvider
+    internal partial class XamlTypeInfoProvider
     {
 
 
         private string[] _typeNameTable = null;
         private global::System.Type[] _typeTable = null;
         private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders = null;
-        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = null;
-        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = null;
-        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember> _xamlMembers = null;
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new();
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember> _xamlMembers = new();
 
 
         public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global ::System.Type type)

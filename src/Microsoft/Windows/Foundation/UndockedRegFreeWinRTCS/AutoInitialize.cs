@@ -12,4 +12,13 @@ namespace Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS
             NativeMethods.WindowsAppRuntime_EnsureIsLoaded();
         }
     }
+
+    internal static class NativeMethods
+    {
+        /// <summary>
+        /// Loads the Windows App Runtime that ships beside the app, which turns on its reg-free WinRT.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DllImport("Microsoft.WindowsAppRuntime.dll", ExactSpelling = true)]
+        internal static extern int WindowsAppRuntime_EnsureIsLoaded();
+    }
 }
