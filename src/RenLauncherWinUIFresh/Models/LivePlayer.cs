@@ -1,3 +1,5 @@
+using System;
+
 namespace RenLauncherWinUIFresh.Models;
 
 /// <summary>
@@ -12,6 +14,12 @@ public sealed class LivePlayer
     public int Deaths { get; set; }
     public int Ping { get; set; }
     public string Time { get; set; } = string.Empty;
+
+    /// <summary>
+    /// Whether this is the watched friend: the player name trimmed, case ignored; the nick is taken
+    /// as given.
+    /// </summary>
+    public bool HasNick(string nick) => string.Equals(Name.Trim(), nick, StringComparison.OrdinalIgnoreCase);
 }
 
 /// <summary>

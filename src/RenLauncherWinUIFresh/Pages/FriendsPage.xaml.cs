@@ -169,7 +169,7 @@ public sealed partial class FriendsPage : Page, IRefreshablePage
     {
         foreach (var server in servers)
         {
-            var player = server.Players.FirstOrDefault(item => string.Equals(item.Name.Trim(), friendNick, StringComparison.OrdinalIgnoreCase));
+            var player = server.Players.FirstOrDefault(item => item.HasNick(friendNick));
             if (player is not null)
             {
                 return (server, player);

@@ -9,7 +9,6 @@ namespace RenLauncherWinUIFresh.Pages;
 
 public sealed partial class LiveServersPage : Page, IRefreshablePage
 {
-    private readonly LauncherConfigService _configService = new();
     private readonly GameFilterService _filterService = GameFilterService.Instance;
     private bool _loaded;
     private IReadOnlyList<LiveServer> _allServers = Array.Empty<LiveServer>();
@@ -162,7 +161,7 @@ public sealed partial class LiveServersPage : Page, IRefreshablePage
             }
         }
 
-        var config = _configService.Load();
+        var config = AppServices.Config.Load();
         var result = AppServices.Launch.Launch(config, server.Ip, server.Port, password);
         if (result.Success && result.Process != null && App.MainWindowInstance is MainWindow window)
             window.TrackSingleServerLaunch(result.Process);

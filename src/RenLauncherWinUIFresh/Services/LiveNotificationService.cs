@@ -111,7 +111,7 @@ public sealed class LiveNotificationService
     /// As on the Friends page: the first server listing the nick, player names trimmed, case ignored.
     /// </summary>
     private static LiveServer? FindFriendServer(IReadOnlyList<LiveServer> servers, string friendNick)
-        => servers.FirstOrDefault(server => server.Players.Any(player => string.Equals(player.Name.Trim(), friendNick, StringComparison.OrdinalIgnoreCase)));
+        => servers.FirstOrDefault(server => server.Players.Any(player => player.HasNick(friendNick)));
 
     /// <summary>
     /// As on the Friends page: the first saved server, in saved order, that matches.
