@@ -50,6 +50,16 @@ public sealed partial class MainWindow : Window
         }
     }
 
+    // Settings stays selected while one of its sub-pages is shown, so a click on it raises no
+    // SelectionChanged; this brings Settings back.
+    private void NavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+    {
+        if (args.IsSettingsInvoked)
+        {
+            Navigate(typeof(SettingsPage));
+        }
+    }
+
     private void Navigate(Type pageType)
     {
         if (ContentFrame.CurrentSourcePageType == pageType)

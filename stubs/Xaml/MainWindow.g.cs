@@ -34,6 +34,7 @@ namespace RenLauncherWinUIFresh
                 case 2:
                     NavView = (global::Microsoft.UI.Xaml.Controls.NavigationView)target;
                     NavView.SelectionChanged += NavView_SelectionChanged;
+                    NavView.ItemInvoked += NavView_ItemInvoked;
                     break;
                 case 3:
                     DevNavItem = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)target;

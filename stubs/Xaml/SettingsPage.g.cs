@@ -50,6 +50,7 @@ namespace RenLauncherWinUIFresh.Pages
                     break;
                 case 7:
                     GamePathBox = (global::Microsoft.UI.Xaml.Controls.TextBox)target;
+                    GamePathBox.TextChanged += OnTextSettingChanged;
                     break;
                 case 8:
                     ((global::Microsoft.UI.Xaml.Controls.Button)target).Click += OnBrowseClicked;
