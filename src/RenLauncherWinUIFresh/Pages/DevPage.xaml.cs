@@ -90,6 +90,17 @@ namespace RenLauncherWinUIFresh.Pages
                 return;
             }
 
+            if (_hasPendingChanges && !_isReloading && _editingServerIndex >= 0)
+            {
+                // An edit still waiting for its delayed save belongs to the entry the fields
+                // showed: it is saved there first. That save re-selects the entry it wrote, so the
+                // new selection is set again, which fills the fields from it.
+                var selectedIndex = SavedListView.SelectedIndex;
+                FlushPendingChanges();
+                SavedListView.SelectedIndex = selectedIndex;
+                return;
+            }
+
             // Guards the programmatic field fills below from queuing an auto-save; the new
             // selection itself is saved straight away.
             _isReloading = true;
@@ -156,7 +167,15 @@ namespace RenLauncherWinUIFresh.Pages
             // values.
             if (requestVersion != _saveRequestVersion || _isReloading)
                 return;
-            SaveCurrentValues();
+            // Nothing awaits this task, so a failed save is reported here; the change stays pending.
+            try
+            {
+                SaveCurrentValues();
+            }
+            catch (Exception ex)
+            {
+                StatusTextBlock.Text = $"Failed to save settings: {ex.Message}";
+            }
         }
 
         private void SaveCurrentValues()

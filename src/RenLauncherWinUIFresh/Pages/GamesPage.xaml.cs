@@ -46,7 +46,7 @@ public sealed partial class GamesPage : Page, IRefreshablePage, INotifyPropertyC
     private void OnUnloaded(object sender, RoutedEventArgs e)
     {
         AppServices.LiveMonitor.ServersUpdated -= OnServersUpdated;
-        Unloaded -= OnUnloaded;
+        _loaded = false;
     }
 
     private void OnServersUpdated(object? sender, LiveServersUpdatedEventArgs e)

@@ -20,17 +20,18 @@ public sealed partial class LiveServersPage : Page, IRefreshablePage
         InitializeComponent();
         Loaded += OnLoaded;
         Unloaded += OnUnloaded;
-        _filterService.FiltersChanged += OnFiltersChanged;
     }
 
     private void OnLoaded(object sender, RoutedEventArgs e)
     {
-        // Loaded can fire more than once; ServersUpdated is subscribed only the first time.
+        // Loaded can fire more than once; the handlers are subscribed only on the first Loaded
+        // since the last Unloaded.
         if (_loaded)
             return;
 
         _loaded = true;
         AppServices.LiveMonitor.ServersUpdated += OnServersUpdated;
+        _filterService.FiltersChanged += OnFiltersChanged;
         if (AppServices.LiveMonitor.CurrentServers.Count > 0)
         {
             ApplyServerSnapshot(AppServices.LiveMonitor.CurrentServers, AppServices.LiveMonitor.LastError);
@@ -59,7 +60,7 @@ public sealed partial class LiveServersPage : Page, IRefreshablePage
     {
         AppServices.LiveMonitor.ServersUpdated -= OnServersUpdated;
         _filterService.FiltersChanged -= OnFiltersChanged;
-        Unloaded -= OnUnloaded;
+        _loaded = false;
     }
 
     private void OnServersUpdated(object? sender, LiveServersUpdatedEventArgs e)

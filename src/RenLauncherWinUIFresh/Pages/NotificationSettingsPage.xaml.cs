@@ -87,7 +87,15 @@ public sealed partial class NotificationSettingsPage : Page, RenLauncherWinUIFre
             return;
         }
 
-        SaveSettings();
+        // Nothing awaits this task, so a failed save is reported here; the change stays pending.
+        try
+        {
+            SaveSettings();
+        }
+        catch (Exception ex)
+        {
+            StatusTextBlock.Text = $"Failed to save settings: {ex.Message}";
+        }
     }
 
     private void SaveSettings()

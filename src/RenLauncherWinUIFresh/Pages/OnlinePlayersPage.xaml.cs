@@ -21,18 +21,18 @@ public sealed partial class OnlinePlayersPage : Page, IRefreshablePage
         InitializeComponent();
         Loaded += OnLoaded;
         Unloaded += OnUnloaded;
-        _filterService.FiltersChanged += OnFiltersChanged;
     }
 
     private void OnLoaded(object sender, RoutedEventArgs e)
     {
-        // Loaded can fire more than once, and this guard keeps ServersUpdated from being
-        // subscribed twice.
+        // Loaded can fire more than once, and this guard, cleared on Unloaded, keeps the handlers
+        // from being subscribed twice.
         if (_loaded)
             return;
 
         _loaded = true;
         AppServices.LiveMonitor.ServersUpdated += OnServersUpdated;
+        _filterService.FiltersChanged += OnFiltersChanged;
         // If the monitor already holds servers, they are shown at once. Otherwise the ring stays
         // up until ServersUpdated arrives.
         if (AppServices.LiveMonitor.CurrentServers.Count > 0)
@@ -109,7 +109,7 @@ public sealed partial class OnlinePlayersPage : Page, IRefreshablePage
     {
         AppServices.LiveMonitor.ServersUpdated -= OnServersUpdated;
         _filterService.FiltersChanged -= OnFiltersChanged;
-        Unloaded -= OnUnloaded;
+        _loaded = false;
     }
 
     private void OnServersUpdated(object? sender, LiveServersUpdatedEventArgs e)

@@ -23,20 +23,19 @@ namespace RenLauncherWinUIFresh.Pages
         public System.Collections.ObjectModel.ObservableCollection<global::RenLauncherWinUIFresh.Models.OnlinePlayerEntry> PlayerResults { get; } = [];
 
         /// <summary>
-        /// FiltersChanged is subscribed here, and OnUnloaded releases it.
+        /// OnLoaded subscribes ServersUpdated and FiltersChanged, and OnUnloaded releases both.
         /// </summary>
         public SearchPage()
         {
             InitializeComponent();
             Loaded += OnLoaded;
             Unloaded += OnUnloaded;
-            _filterService.FiltersChanged += OnFiltersChanged;
         }
 
         private void OnLoaded(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            // Loaded can fire more than once for the same page. The flag keeps ServersUpdated from
-            // being subscribed twice.
+            // Loaded can fire more than once for the same page. The flag, cleared on Unloaded, keeps
+            // the handlers from being subscribed twice.
             if (_loaded)
             {
                 return;
@@ -44,6 +43,7 @@ namespace RenLauncherWinUIFresh.Pages
 
             _loaded = true;
             global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.ServersUpdated += OnServersUpdated;
+            _filterService.FiltersChanged += OnFiltersChanged;
             // If the monitor already holds data, it is shown at once. Otherwise the page waits for
             // the next ServersUpdated.
             if (global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.CurrentServers.Count > 0)
@@ -65,10 +65,12 @@ namespace RenLauncherWinUIFresh.Pages
             try
             {
                 await global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.RefreshNowAsync();
+                // Set before the snapshot, so the failure message it sets for an error without
+                // servers stays.
+                StatusTextBlock.Text = "Type to search servers and players.";
                 ApplyServerSnapshot(
                     global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.CurrentServers,
                     global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.LastError);
-                StatusTextBlock.Text = "Type to search servers and players.";
             }
             catch (Exception ex)
             {
@@ -269,7 +271,7 @@ namespace RenLauncherWinUIFresh.Pages
         {
             global::RenLauncherWinUIFresh.Services.AppServices.LiveMonitor.ServersUpdated -= OnServersUpdated;
             _filterService.FiltersChanged -= OnFiltersChanged;
-            Unloaded -= OnUnloaded;
+            _loaded = false;
         }
 
         private void OnServersUpdated(object sender, global::RenLauncherWinUIFresh.Services.LiveServersUpdatedEventArgs e)

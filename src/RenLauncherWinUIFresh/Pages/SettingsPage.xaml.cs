@@ -131,7 +131,15 @@ public sealed partial class SettingsPage : Page, IRefreshablePage, IAutoSavePage
     {
         await Task.Delay(350);
         if (requestVersion != _saveRequestVersion || _isReloading) return;
-        SaveSettings();
+        // Nothing awaits this task, so a failed save is reported here; the change stays pending.
+        try
+        {
+            SaveSettings();
+        }
+        catch (Exception ex)
+        {
+            StatusTextBlock.Text = $"Failed to save settings: {ex.Message}";
+        }
     }
 
     private void SaveSettings()
