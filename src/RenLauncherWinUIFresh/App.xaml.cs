@@ -67,7 +67,7 @@ namespace RenLauncherWinUIFresh
                     mainWindow.DispatcherQueue.TryEnqueue(mainWindow.RestoreAndActivateFromExternalLaunch);
                 },
                 null,
-                -1,
+                Timeout.Infinite,
                 false
             );
 
