@@ -34,7 +34,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 1: // System.Collections.Generic.Dictionary<string Microsoft.UI.Xaml.Interop.TypeName>
+                case 1: // Microsoft.UI.Xaml.ResourceDictionary
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -48,7 +48,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 3: // string
+                case 3: // bool
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -67,7 +67,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 5: // Microsoft.UI.Xaml.Media.ImageSource
+                case 5: // Microsoft.UI.Xaml.Window
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -87,14 +87,14 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 7: // Microsoft.UI.Xaml.IApplicationOverrides
+                case 7: // Microsoft.UI.Xaml.Controls.Page
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
-                case 8: // Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+                case 8: // Microsoft.UI.Xaml.Controls.UserControl
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -141,7 +141,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 12: // Microsoft.UI.Xaml.Controls.ColumnDefinition
+                case 12: // string
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -208,7 +208,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 17: // Microsoft.UI.Xaml.Controls.RowDefinition
+                case 17: // Microsoft.UI.Xaml.Visibility
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -228,7 +228,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 19: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Pages.GamesPage+GameOption>
+                case 19: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.GameFilterOption>
                 {
                     global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
                         new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
@@ -256,14 +256,14 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 21: // double
+                case 21: // Microsoft.UI.Xaml.Controls.Control
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
-                case 22: // bool
+                case 22: // double
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -281,7 +281,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 24: // Microsoft.UI.Xaml.Controls.ControlTemplate
+                case 24: // Microsoft.UI.Xaml.DependencyObject
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -305,7 +305,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 26: // object
+                case 26: // Microsoft.UI.Xaml.Controls.ContentControl
                 {
                     xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
@@ -553,7 +553,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 43: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.LiveServerPlayer>
+                case 43: // System.Collections.Generic.IReadOnlyList<string>
                 {
                     global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
                         new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
@@ -564,7 +564,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 44: // System.Collections.Generic.IReadOnlyList<string>
+                case 44: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.LivePlayer>
                 {
                     global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
                         new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
@@ -575,7 +575,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 45: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Pages.LiveServersPage+ServerMetricCard>
+                case 45: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.LiveTeam>
                 {
                     global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
                         new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
@@ -750,7 +750,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                     break;
                 }
             
-                case 55: // Microsoft.UI.Xaml.Controls.INumberFormatter2
+                case 55: // Windows.Globalization.NumberFormatting.INumberFormatter2
                 {
                     global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
                         new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
