@@ -467,7 +467,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             return null;
         }
 
-        private global::Microsoft.UI.Xaml.XamlTypeInfo.XamlMember NewXamlMember(
+        private global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlMember NewXamlMember(
             string longMemberName,
             string typeName,
             global::System.Func<object, object> getter,
@@ -475,7 +475,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             bool isDependencyProperty = false)
         {
             int dot = longMemberName.LastIndexOf('.');
-            return new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlMember(
+            return new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlMember(
                 this,
                 longMemberName.Substring(0, dot),
                 longMemberName.Substring(dot + 1),

@@ -14,7 +14,7 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
                 int typeIndex)
         {
             global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = null;
-            global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType xamlSystemBaseType = null;
+            global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType xamlSystemBaseType = null;
             string typeName = _typeNameTable[typeIndex];
             global::System.Type userType = _typeTable[typeIndex];
         
@@ -23,8 +23,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 0: // Microsoft.UI.Xaml.Controls.XamlControlsResources
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.ResourceDictionary"));
                     userXamlType.Activator = Activate_0_XamlControlsResources;
                     userXamlType.StaticInitializer = StaticInitializer_0_XamlControlsResources;
@@ -36,29 +36,29 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 1: // Microsoft.UI.Xaml.ResourceDictionary
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 2: // System.Object
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 3: // bool
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 4: // RenLauncherWinUIFresh.MainWindow
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Window"));
                     userXamlType.Activator = Activate_4_MainWindow;
                     userXamlType.StaticInitializer = StaticInitializer_4_MainWindow;
@@ -69,15 +69,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 5: // Microsoft.UI.Xaml.Window
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 6: // RenLauncherWinUIFresh.Pages.DevPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_6_DevPage;
                     userXamlType.StaticInitializer = StaticInitializer_6_DevPage;
@@ -89,22 +89,22 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 7: // Microsoft.UI.Xaml.Controls.Page
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 8: // Microsoft.UI.Xaml.Controls.UserControl
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 9: // System.Collections.ObjectModel.ObservableCollection<RenLauncherWinUIFresh.Models.SavedServer>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<RenLauncherWinUIFresh.Models.SavedServer>"));
                     userXamlType.CollectionAdd = VectorAdd_9_ObservableCollection;
                     userXamlType.StaticInitializer = StaticInitializer_9_ObservableCollection;
@@ -115,8 +115,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 10: // System.Collections.ObjectModel.Collection<RenLauncherWinUIFresh.Models.SavedServer>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.CollectionAdd = VectorAdd_10_Collection;
                     userXamlType.Activator = Activate_10_Collection;
@@ -127,8 +127,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 11: // RenLauncherWinUIFresh.Models.SavedServer
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.Activator = Activate_11_SavedServer;
                     userXamlType.StaticInitializer = StaticInitializer_11_SavedServer;
@@ -143,15 +143,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 12: // string
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 13: // RenLauncherWinUIFresh.Pages.FriendsPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_13_FriendsPage;
                     userXamlType.StaticInitializer = StaticInitializer_13_FriendsPage;
@@ -163,8 +163,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 14: // System.Collections.ObjectModel.ObservableCollection<RenLauncherWinUIFresh.Models.FriendStatusEntry>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<RenLauncherWinUIFresh.Models.FriendStatusEntry>"));
                     userXamlType.CollectionAdd = VectorAdd_14_ObservableCollection;
                     userXamlType.StaticInitializer = StaticInitializer_14_ObservableCollection;
@@ -175,8 +175,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 15: // System.Collections.ObjectModel.Collection<RenLauncherWinUIFresh.Models.FriendStatusEntry>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.CollectionAdd = VectorAdd_15_Collection;
                     userXamlType.Activator = Activate_15_Collection;
@@ -187,8 +187,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 16: // RenLauncherWinUIFresh.Models.FriendStatusEntry
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.Activator = Activate_16_FriendStatusEntry;
                     userXamlType.StaticInitializer = StaticInitializer_16_FriendStatusEntry;
@@ -210,15 +210,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 17: // Microsoft.UI.Xaml.Visibility
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 18: // RenLauncherWinUIFresh.Pages.GamesPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_18_GamesPage;
                     userXamlType.StaticInitializer = StaticInitializer_18_GamesPage;
@@ -230,8 +230,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 19: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.GameFilterOption>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.StaticInitializer = StaticInitializer_19_IReadOnlyList;
                     userXamlType.SetIsReturnTypeStub();
@@ -241,8 +241,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 20: // Microsoft.UI.Xaml.Controls.ProgressRing
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Control"));
                     userXamlType.Activator = Activate_20_ProgressRing;
                     userXamlType.StaticInitializer = StaticInitializer_20_ProgressRing;
@@ -258,22 +258,22 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 21: // Microsoft.UI.Xaml.Controls.Control
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 22: // double
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 23: // Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userXamlType.StaticInitializer = StaticInitializer_23_ProgressRingTemplateSettings;
                     userXamlType.SetIsReturnTypeStub();
@@ -283,15 +283,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 24: // Microsoft.UI.Xaml.DependencyObject
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 25: // Microsoft.UI.Xaml.Controls.Expander
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ContentControl"));
                     userXamlType.Activator = Activate_25_Expander;
                     userXamlType.StaticInitializer = StaticInitializer_25_Expander;
@@ -307,15 +307,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 26: // Microsoft.UI.Xaml.Controls.ContentControl
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 27: // Microsoft.UI.Xaml.Controls.ExpandDirection
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Enum"));
                     userXamlType.StaticInitializer = StaticInitializer_27_ExpandDirection;
                     userXamlType.AddEnumValue("Down", global::Microsoft.UI.Xaml.Controls.ExpandDirection.Down);
@@ -326,8 +326,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 28: // System.Enum
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.ValueType"));
                     userXamlType.StaticInitializer = StaticInitializer_28_Enum;
                     xamlType = userXamlType;
@@ -336,8 +336,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 29: // System.ValueType
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.StaticInitializer = StaticInitializer_29_ValueType;
                     xamlType = userXamlType;
@@ -346,22 +346,22 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 30:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 31:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 32: // Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userXamlType.StaticInitializer = StaticInitializer_32_ExpanderTemplateSettings;
                     userXamlType.SetIsReturnTypeStub();
@@ -371,8 +371,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 33: // Microsoft.UI.Xaml.Controls.ProgressBar
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Primitives.RangeBase"));
                     userXamlType.Activator = Activate_33_ProgressBar;
                     userXamlType.StaticInitializer = StaticInitializer_33_ProgressBar;
@@ -386,15 +386,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 34: // Microsoft.UI.Xaml.Controls.Primitives.RangeBase
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 35: // Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userXamlType.StaticInitializer = StaticInitializer_35_ProgressBarTemplateSettings;
                     userXamlType.SetIsReturnTypeStub();
@@ -404,8 +404,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 36: // RenLauncherWinUIFresh.Pages.LiveServersPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_36_LiveServersPage;
                     userXamlType.StaticInitializer = StaticInitializer_36_LiveServersPage;
@@ -417,8 +417,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 37: // System.Collections.ObjectModel.ObservableCollection<RenLauncherWinUIFresh.Models.LiveServer>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<RenLauncherWinUIFresh.Models.LiveServer>"));
                     userXamlType.CollectionAdd = VectorAdd_37_ObservableCollection;
                     userXamlType.StaticInitializer = StaticInitializer_37_ObservableCollection;
@@ -429,8 +429,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 38: // System.Collections.ObjectModel.Collection<RenLauncherWinUIFresh.Models.LiveServer>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.CollectionAdd = VectorAdd_38_Collection;
                     userXamlType.Activator = Activate_38_Collection;
@@ -441,8 +441,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 39: // RenLauncherWinUIFresh.Models.LiveServer
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.Activator = Activate_39_LiveServer;
                     userXamlType.StaticInitializer = StaticInitializer_39_LiveServer;
@@ -525,15 +525,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 40:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 41: // System.Nullable<System.DateTimeOffset>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.ValueType"));
                     userXamlType.SetBoxedType(GetXamlTypeByName("System.DateTimeOffset"));
                     userXamlType.BoxInstance = userXamlType.BoxType<global::System.DateTimeOffset>;
@@ -545,8 +545,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 42: // System.DateTimeOffset
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.ValueType"));
                     userXamlType.StaticInitializer = StaticInitializer_42_DateTimeOffset;
                     xamlType = userXamlType;
@@ -555,8 +555,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 43: // System.Collections.Generic.IReadOnlyList<string>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.StaticInitializer = StaticInitializer_43_IReadOnlyList;
                     userXamlType.SetIsReturnTypeStub();
@@ -566,8 +566,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 44: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.LivePlayer>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.StaticInitializer = StaticInitializer_44_IReadOnlyList;
                     userXamlType.SetIsReturnTypeStub();
@@ -577,8 +577,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 45: // System.Collections.Generic.IReadOnlyList<RenLauncherWinUIFresh.Models.LiveTeam>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.StaticInitializer = StaticInitializer_45_IReadOnlyList;
                     userXamlType.SetIsReturnTypeStub();
@@ -588,8 +588,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 46: // RenLauncherWinUIFresh.Pages.NotificationSettingsPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_46_NotificationSettingsPage;
                     userXamlType.StaticInitializer = StaticInitializer_46_NotificationSettingsPage;
@@ -600,8 +600,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 47: // RenLauncherWinUIFresh.Pages.OnlinePlayersPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_47_OnlinePlayersPage;
                     userXamlType.StaticInitializer = StaticInitializer_47_OnlinePlayersPage;
@@ -613,8 +613,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 48: // System.Collections.ObjectModel.ObservableCollection<RenLauncherWinUIFresh.Models.OnlinePlayerEntry>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<RenLauncherWinUIFresh.Models.OnlinePlayerEntry>"));
                     userXamlType.CollectionAdd = VectorAdd_48_ObservableCollection;
                     userXamlType.StaticInitializer = StaticInitializer_48_ObservableCollection;
@@ -625,8 +625,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 49: // System.Collections.ObjectModel.Collection<RenLauncherWinUIFresh.Models.OnlinePlayerEntry>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.CollectionAdd = VectorAdd_49_Collection;
                     userXamlType.Activator = Activate_49_Collection;
@@ -637,8 +637,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 50: // RenLauncherWinUIFresh.Models.OnlinePlayerEntry
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.Activator = Activate_50_OnlinePlayerEntry;
                     userXamlType.StaticInitializer = StaticInitializer_50_OnlinePlayerEntry;
@@ -688,15 +688,15 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 51:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 52: // RenLauncherWinUIFresh.Pages.SearchPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_52_SearchPage;
                     userXamlType.StaticInitializer = StaticInitializer_52_SearchPage;
@@ -709,8 +709,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 53: // Microsoft.UI.Xaml.Controls.NumberBox
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Control"));
                     userXamlType.Activator = Activate_53_NumberBox;
                     userXamlType.StaticInitializer = StaticInitializer_53_NumberBox;
@@ -739,8 +739,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 54: // Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Enum"));
                     userXamlType.StaticInitializer = StaticInitializer_54_NumberBoxSpinButtonPlacementMode;
                     userXamlType.AddEnumValue("Hidden", global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode.Hidden);
@@ -752,8 +752,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 55: // Windows.Globalization.NumberFormatting.INumberFormatter2
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.StaticInitializer = StaticInitializer_55_INumberFormatter2;
                     userXamlType.SetIsReturnTypeStub();
@@ -763,29 +763,29 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 56:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 57:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 58:
                 {
-                    xamlSystemBaseType = new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                    xamlSystemBaseType = new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
                     xamlType = xamlSystemBaseType;
                     break;
                 }
             
                 case 59: // Microsoft.UI.Xaml.Controls.NumberBoxValidationMode
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Enum"));
                     userXamlType.StaticInitializer = StaticInitializer_59_NumberBoxValidationMode;
                     userXamlType.AddEnumValue("InvalidInputOverwritten", global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode.InvalidInputOverwritten);
@@ -796,8 +796,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 60: // RenLauncherWinUIFresh.Pages.ServerListSettingsPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_60_ServerListSettingsPage;
                     userXamlType.StaticInitializer = StaticInitializer_60_ServerListSettingsPage;
@@ -809,8 +809,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 61: // System.Collections.ObjectModel.ObservableCollection<RenLauncherWinUIFresh.Models.GameSpyMasterDefinition>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<RenLauncherWinUIFresh.Models.GameSpyMasterDefinition>"));
                     userXamlType.CollectionAdd = VectorAdd_61_ObservableCollection;
                     userXamlType.StaticInitializer = StaticInitializer_61_ObservableCollection;
@@ -821,8 +821,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 62: // System.Collections.ObjectModel.Collection<RenLauncherWinUIFresh.Models.GameSpyMasterDefinition>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.CollectionAdd = VectorAdd_62_Collection;
                     userXamlType.Activator = Activate_62_Collection;
@@ -833,8 +833,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 63: // RenLauncherWinUIFresh.Models.GameSpyMasterDefinition
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Object"));
                     userXamlType.Activator = Activate_63_GameSpyMasterDefinition;
                     userXamlType.StaticInitializer = StaticInitializer_63_GameSpyMasterDefinition;
@@ -848,8 +848,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 64: // RenLauncherWinUIFresh.Pages.SettingsPage
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userXamlType.Activator = Activate_64_SettingsPage;
                     userXamlType.StaticInitializer = StaticInitializer_64_SettingsPage;
@@ -860,8 +860,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 65: // Microsoft.UI.Xaml.Controls.TreeViewNode
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userXamlType.Activator = Activate_65_TreeViewNode;
                     userXamlType.StaticInitializer = StaticInitializer_65_TreeViewNode;
@@ -879,8 +879,8 @@ namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
             
                 case 66: // System.Collections.Generic.IList<Microsoft.UI.Xaml.Controls.TreeViewNode>
                 {
-                    global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType userXamlType = 
-                        new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlUserType(this, typeName, userType,
+                    global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType userXamlType = 
+                        new global::RenLauncherWinUIFresh.Launcher_XamlTypeInfo.XamlUserType(this, typeName, userType,
                             null);
                     userXamlType.CollectionAdd = VectorAdd_66_IList;
                     userXamlType.StaticInitializer = StaticInitializer_66_IList;

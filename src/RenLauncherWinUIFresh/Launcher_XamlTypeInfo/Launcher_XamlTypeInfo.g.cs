@@ -1,8 +1,6 @@
 #pragma warning disable 0436 // disable duplicating type definitions 
 namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
 {
-    using global::Microsoft.UI.Xaml.XamlTypeInfo;
-
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2602")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider

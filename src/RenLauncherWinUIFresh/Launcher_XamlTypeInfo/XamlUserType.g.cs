@@ -1,6 +1,6 @@
 #nullable disable
 #pragma warning disable CS1591
-namespace Microsoft.UI.Xaml.XamlTypeInfo
+namespace RenLauncherWinUIFresh.Launcher_XamlTypeInfo
 {
     /// <summary>
     /// A framework or primitive type named in the type tables: the XAML runtime knows these itself,
