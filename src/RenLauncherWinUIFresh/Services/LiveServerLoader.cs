@@ -170,9 +170,8 @@ public sealed class LiveServerLoader
 
         foreach (var server in merged.Where(server => !HasAddress(server)))
         {
-            var saved = savedServers.FirstOrDefault(saved =>
-                !string.IsNullOrWhiteSpace(saved.Ip)
-                && string.Equals(saved.Name.Trim(), server.Hostname.Trim(), StringComparison.OrdinalIgnoreCase));
+            // Without an address, only the name rule of SavedServer.Matches can hold.
+            var saved = savedServers.FirstOrDefault(saved => !string.IsNullOrWhiteSpace(saved.Ip) && saved.Matches(server));
             if (saved is not null)
             {
                 server.Ip = saved.Ip.Trim();
